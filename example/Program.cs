@@ -67,22 +67,22 @@ public class engine
 		int n;
 		KeyCode key;
 		float x = 0, y = 0;
+		GameObject found = words[0] == "touch" ? GameObject.Find(arg) : GameObject.scene.Find(o => o.name == arg);
 		if (words[0] == "frames" && int.TryParse(arg, out n))
 			for (int i = 0; i < n && !ended; i++)
 				frame();
-		else if (words[0] == "touch" && GameObject.Find(arg) != null)
-			stage.SendMessage("OnCollisionEnter", new Collision { gameObject = GameObject.Find(arg) });
+		else if (words[0] == "touch" && found != null)
+			stage.SendMessage("OnCollisionEnter", new Collision { gameObject = found });
 		else if (words[0] == "touch")
 			Console.WriteLine("no active object named '" + arg + "'");
 		else if (words[0] == "key" && Enum.TryParse(arg, out key))
 			Input.keysDown.Add(key);
 		else if (words[0] == "click" && xy.Length == 2 && float.TryParse(xy[0], out x) && float.TryParse(xy[1], out y))
 			GUI.click = new Vector2(x, y);
-		else if (words[0] == "look" && GameObject.scene.Exists(o => o.name == arg))
+		else if (words[0] == "look" && found != null)
 		{
-			GameObject o = GameObject.scene.Find(o => o.name == arg);
-			Vector3 angles = o.transform.eulerAngles;
-			Console.WriteLine("'" + arg + "' is " + (o.active ? "active" : "hidden") + ", angles (" + angles.x + ", " + angles.y + ", " + angles.z + ")");
+			Vector3 angles = found.transform.eulerAngles;
+			Console.WriteLine("'" + arg + "' is " + (found.active ? "active" : "hidden") + ", angles (" + angles.x + ", " + angles.y + ", " + angles.z + ")");
 		}
 		else
 		{
