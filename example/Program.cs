@@ -49,13 +49,11 @@ public class engine
 		if (asked == null)
 			return;
 		Console.WriteLine("LoadLevel: " + asked);
-		if (asked.StartsWith("Stage"))
-			load(asked);
-		else
-		{
-			level = asked;
+		level = asked;
+		if (ended)
 			Console.WriteLine(asked + " is the menu, which is not part of this stage: the end.");
-		}
+		else
+			load(asked);
 	}
 
 	/// <summary>Carries out one typed command, then shows the last GUI pass.</summary>
