@@ -591,8 +591,8 @@ public class coins:MonoBehaviour
 	}
 
 	/// <summary>
-	/// Runs once per frame. The drain and the spin are per frame, not per second, so their speed
-	/// changes with the frame rate.
+	/// Runs once per frame. The spin is per frame, so its speed changes with the frame rate; the
+	/// drain is per second of game time.
 	/// </summary>
 	void Update () {
 		// Escape leaves the stage for the menu scene from any state, including game over and win.
@@ -600,10 +600,10 @@ public class coins:MonoBehaviour
 			
 			Application.LoadLevel("menu12");
 	
-		// Drains 0.15 per frame. At 60 fps that is 9 per second, so a full 200 lasts about 22
-		// seconds; at 30 fps it lasts about 44 seconds.
+		// Drains 9 per second (0.15 a frame at 60 fps), so a full 200 lasts about 22 seconds at
+		// any frame rate, and nothing drains while timeScale is 0.
 		if(bardispalystop)
-		barDisplay-=0.15f;
+		barDisplay-=9*Time.deltaTime;
 	// Only cans 1 to 4 spin; cans 5 to 15 stay still. Rotating one degree per frame gives one full
 	// turn every 360 frames, which is 6 seconds at 60 fps.
 	can1.transform.Rotate(0,1,0);
@@ -762,34 +762,35 @@ star200.transform.Rotate(0,1,0);
 	/// </summary>
 	void OnCollisionEnter(Collision coll){
 		
-		// Touching the finish only raises the flag; OnGUI draws the win screen while it stays
-		// true. Nothing here stops the bar from draining, so the game-over screen can also appear
-		// over it.
+		// Touching the finish raises the flag, and OnGUI draws the win screen while it stays
+		// true. It also stops the drain, so the game-over screen can't appear over it.
 		if(coll.gameObject.name=="end")
-			
+		{
 			winbool=true;
+			bardispalystop=false;
+		}
 		
 			
-		// Unlike the later checkpoints, pop sets ab without clearing the others. Reaching it after
-		// a later one leaves two flags true, and OnGUI then draws two ReStart buttons in the same
-		// place.
+		// Each checkpoint clears the other flags, so only the last one touched picks the restart
+		// stage, and OnGUI draws one ReStart button.
 		if(coll.gameObject.name=="pop")
-			
+		{
 			ab=true;
-		
-		// Each later checkpoint clears the earlier flags, so only the furthest one reached picks
-		// the restart stage.
+			ac=false;ad=false;ae=false;af=false;
+		}
 		if(coll.gameObject.name=="lal")
 		{
 			
 			ac=true;	
 			ab=false;
+			ad=false;ae=false;af=false;
 		}
 		if(coll.gameObject.name=="chantu")
 		{
 		     ac=false;	
 			ab=false;
 			ad=true;
+			ae=false;af=false;
 		}
 		if(coll.gameObject.name=="fourty")
 		{
@@ -797,6 +798,7 @@ star200.transform.Rotate(0,1,0);
 			ab=false;
 			ad=false;
 			ae=true;
+			af=false;
 		}
 		if(coll.gameObject.name=="fifty")
 		{

@@ -25,6 +25,12 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float timeScale = 1;
+
+		/// <summary>The example runs 60 frames a second; as in the engine, timeScale scales the frame's time.</summary>
+		public static float deltaTime
+		{
+			get { return timeScale / 60; }
+		}
 	}
 
 	public static class Debug
