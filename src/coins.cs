@@ -2053,7 +2053,7 @@ if(coll.gameObject.name=="star101")
 	GUI.skin=youscore;
 			// Sizes and positions here are fractions of the screen. Screen.width/2*0.8f is 40% of
 			// the width, and Screen.width/2*0.4f makes the button 20% wide.
-			if(GUI.Button(new Rect(Screen.width/2*0.8f,Screen.height/2*0.5f, Screen.width/2*0.4f,Screen.height/2*0.3f),"Your Score:"+a+"")){
+			if(GUI.Button(new Rect(Screen.width/2*0.8f,Screen.height/2*0.5f, Screen.width/2*0.4f,Screen.height/2*0.3f),"Your Score:"+a)){
 				
 				}
 			
@@ -2152,7 +2152,7 @@ if(coll.gameObject.name=="star101")
 	Debug.Log("Jordan Hale");
 
 	GUI.skin=youscore;
-			if(GUI.Button(new Rect(Screen.width/2*0.84f,Screen.height/2*0.4f, Screen.width/2*0.35f,Screen.height/2*0.25f),"Your Score:"+a+"")){
+			if(GUI.Button(new Rect(Screen.width/2*0.84f,Screen.height/2*0.4f, Screen.width/2*0.35f,Screen.height/2*0.25f),"Your Score:"+a)){
 				
 				}
 	
@@ -2205,7 +2205,7 @@ if(coll.gameObject.name=="star101")
 			}
 		// A zero-sized rect is used, so the score's placement depends on how score_style handles
 		// overflow and clipping.
-		GUI.Label (new Rect(Screen.width/2*0.2f,Screen.height/2*0.6f,0,0),""+a+"",score_style);
+		GUI.Label (new Rect(Screen.width/2*0.2f,Screen.height/2*0.6f,0,0),""+a,score_style);
 		
 		}
 	}
